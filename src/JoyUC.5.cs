@@ -17,7 +17,8 @@ namespace TorroZo
         {
             // Branches are tested in order, and the GP checks come before the GM ones. Each branch
             // needs the button to be checked and its Text to equal the panel's label, so a press
-            // on one panel type never picks a command meant for the other.
+            // on one panel type never picks a command meant for the other. The course branches
+            // also need the panel to have buttons 49 and 50, which the autopilot panel lacks.
             if (rb[8].Checked && rb[8].Text == BTNNUMGP) //GP - 3-hold
             {
                 APFastMSFSplane = "(>K:HEADING_BUG_DEC)";
@@ -36,7 +37,7 @@ namespace TorroZo
                 APCRJ = "";
                 APPMDG737 = "";
             }
-            else if (rb[48].Checked && rb[48].Text == BTNNUMGP) //GP CRS-hold
+            else if (rb.Length > 49 && rb[48].Checked && rb[48].Text == BTNNUMGP) //GP CRS-hold
             {
                 APFastMSFSplane = "(>H:AS1000_PFD_CRS_DEC)";
                 APFBW320 = "";
@@ -44,7 +45,7 @@ namespace TorroZo
                 APCRJ = "";
                 APPMDG737 = "";
             }
-            else if (rb[49].Checked && rb[49].Text == BTNNUMGP) //GP CRS-hold
+            else if (rb.Length > 49 && rb[49].Checked && rb[49].Text == BTNNUMGP) //GP CRS-hold
             {
                 APFastMSFSplane = "(>H:AS1000_PFD_CRS_INC)";
                 APFBW320 = "";
@@ -68,7 +69,7 @@ namespace TorroZo
                 APCRJ = "";
                 APPMDG737 = "";
             }
-            else if (rb[48].Checked && rb[48].Text == BTNNUMGM) //GM CRS-hold
+            else if (rb.Length > 49 && rb[48].Checked && rb[48].Text == BTNNUMGM) //GM CRS-hold
             {
                 APFastMSFSplane = "(>H:AS1000_MFD_CRS_DEC)";
                 APFBW320 = "";
@@ -76,7 +77,7 @@ namespace TorroZo
                 APCRJ = "";
                 APPMDG737 = "";
             }
-            else if (rb[49].Checked && rb[49].Text == BTNNUMGM) //GM CRS-hold
+            else if (rb.Length > 49 && rb[49].Checked && rb[49].Text == BTNNUMGM) //GM CRS-hold
             {
                 APFastMSFSplane = "(>H:AS1000_MFD_CRS_INC)";
                 APFBW320 = "";
@@ -957,6 +958,7 @@ namespace TorroZo
         public JoyUC()
         {
             InitializeComponent();
+            longpush = TimeSpan.FromSeconds(1);
         }
 
         /// <summary>
@@ -991,9 +993,10 @@ namespace TorroZo
                 {
                     RadioButton b2 = new RadioButton();
                     b2.ForeColor = System.Drawing.SystemColors.WindowText;
-                    // Every button gets the same location here, so placing them on screen is left
-                    // to whatever code lays them out later.
-                    b2.Location = new System.Drawing.Point(1, 5);
+                    // 16 buttons a row and 20 pixels a row, as the height returned below counts them.
+                    b2.Location = new System.Drawing.Point(6 + 85 * (i % 16), 16 + 20 * (i / 16));
+                    // The buttons only show the panel's state, so several can be checked at once.
+                    b2.AutoCheck = false;
                     b2.AutoSize = true;
                     b2.Size = new System.Drawing.Size(85, 18);
                     // The prefix chosen here is the Text that sendinfoAFast2 compares against. An
@@ -1027,6 +1030,7 @@ namespace TorroZo
                     }
 
                     this.rb[i] = b2;
+                    groupBox1.Controls.Add(b2);
 
                 }
 

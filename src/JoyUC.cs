@@ -66,5 +66,122 @@ namespace TorroZo
         private long DECtime = 0;
         private long INCtime2 = 0;
         private long DECtime2 = 0;
+
+        /// <summary>
+        /// Knob turns that follow each other within fastgap milliseconds count on, and fastturns of
+        /// them after the first make a fast turn.
+        /// </summary>
+        private const long fastgap = 150;
+        private const int fastturns = 3;
+
+        private bool IsAutopilot { get { return stickname2 == "PU AUTOPILOT PANEL" || stickname2 == "PU AUTOPILOT"; } }
+        private bool IsMCDU { get { return stickname2 == "PU FLIGHT COMPUTER" || stickname2 == "PU MCDU" || stickname2 == "PU CDU V2"; } }
+
+        /// <summary>
+        /// Reads the stick and, for each button whose state changed, shows it in rb and calls the
+        /// handlers of the panel type. The handlers read rb[i].Checked, so a press is shown before
+        /// its handlers run and a release after them, except on the add-on panel, whose off
+        /// handler looks for the switches that are no longer checked.
+        /// </summary>
+        public void Poll()
+        {
+            stick.Poll();
+            bool[] buttons = stick.GetCurrentState().Buttons;
+            for (int i = 0; i < butcount; i++)
+            {
+                if (buttons[i] == rb[i].Checked)
+                {
+                    continue;
+                }
+                if (buttons[i])
+                {
+                    rb[i].Checked = true;
+                    Pressed(i);
+                }
+                else
+                {
+                    Released(i);
+                    rb[i].Checked = false;
+                }
+            }
+        }
+
+        private void Pressed(int i)
+        {
+            if (IsAutopilot)
+            {
+                BTNNUMA = rb[i].Text;
+                push = DateTime.Now;
+                FormHUB.Global.APtextblink = true;
+            }
+            else if (stickname2 == "PU AUTOPILOT ADDON")
+            {
+                BTNNUMAD = rb[i].Text;
+                sendinfoAD();
+            }
+            else if (IsMCDU)
+            {
+                BTNNUMM = rb[i].Text;
+                sendinfoM();
+            }
+            else if (stickname2 == "PU G1000 PFD" || stickname2 == "PU G1000 MFD")
+            {
+                // The heading knob (rb 8 down, 9 up) counts on the first set, the course knob
+                // (rb 48 down, 49 up) on the second.
+                bool fast = i == 9 ? Fast(ref INCtime, ref fastcountINC) : i == 8 ? Fast(ref DECtime, ref fastcountDEC)
+                    : i == 49 ? Fast(ref INCtime2, ref fastcountINC2) : i == 48 && Fast(ref DECtime2, ref fastcountDEC2);
+                if (stickname2 == "PU G1000 PFD")
+                {
+                    BTNNUMGP = rb[i].Text;
+                    if (fast) { sendinfoAFast2(); } else { sendinfoGP(); }
+                }
+                else
+                {
+                    BTNNUMGM = rb[i].Text;
+                    if (fast) { sendinfoAFast2(); } else { sendinfoGM(); }
+                }
+            }
+        }
+
+        private void Released(int i)
+        {
+            if (IsAutopilot)
+            {
+                off = DateTime.Now;
+                // The knobs are rb 16 to 25: even numbers increase, odd ones decrease.
+                if (i >= 16 && i <= 25 && (i % 2 == 0 ? Fast(ref INCtime, ref fastcountINC) : Fast(ref DECtime, ref fastcountDEC)))
+                {
+                    sendinfoAFast();
+                    sendinfoAFast2();
+                }
+                else if (off - push > longpush)
+                {
+                    sendinfoAlong();
+                }
+                else
+                {
+                    sendinfoA();
+                }
+                sendinfoAoff();
+            }
+            else if (stickname2 == "PU AUTOPILOT ADDON")
+            {
+                rb[i].Checked = false;
+                sendinfoADoff();
+            }
+            else if (IsMCDU)
+            {
+                sendinfoMoff();
+            }
+        }
+
+        /// <summary>Counts one turn of a knob direction and tells whether it is a fast turn.</summary>
+        private bool Fast(ref long time, ref int count)
+        {
+            long now = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
+            count = now - time < fastgap ? count + 1 : 0;
+            time = now;
+            return count >= fastturns;
+        }
     }
 }
