@@ -34,9 +34,12 @@ namespace TorroZo.Tests
             Press(0);
             Environment.SetEnvironmentVariable("DIRECTINPUT_DEVICES", Path.Combine(dir, "devices.txt"));
             Environment.SetEnvironmentVariable("SIMCONNECT_SIM", Sim);
+            foreach (var flag in typeof(FormHUB.Global).GetFields().Where(f => f.FieldType == typeof(bool)))
+            {
+                flag.SetValue(null, false);
+            }
             FormHUB.Global.PlaneSelectionAP = "MSFS Plane";
             FormHUB.Global.PlaneSelectionMCDU = "Load Plane";
-            FormHUB.Global.RightCDUFMC = false;
             FormHUB.Global.soundvolume = 50;
             Form = new FormHUB();
             Form.timer1.Stop();
