@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 dotnet build TorroZo.slnx -nologo -v q || exit 1
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-ALSA_CONFIG_PATH=stubs/alsa-null.conf xvfb-run -a mono "$runner" tests/TorroZo.Tests/bin/Debug/net48/TorroZo.Tests.dll | tee /tmp/torrozo-tests.txt
+ALSA_CONFIG_PATH="$PWD/stubs/alsa-null.conf" xvfb-run -a mono "$runner" tests/TorroZo.Tests/bin/Debug/net48/TorroZo.Tests.dll | tee /tmp/torrozo-tests.txt
 status=$?
 read -r total errors failed skipped < <(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/torrozo-tests.txt | tr -dc '0-9 ' | tr -s ' ')
 [ -n "${total:-}" ] || exit 1

@@ -4,6 +4,8 @@
 //   name;vendor id (hex);product id (hex);button count;pressed buttons
 // where the pressed buttons are numbered from 1 and separated by spaces. The file is read again
 // on every poll, so editing it presses and releases buttons. No variable or no file: no devices.
+// A device whose line is missing from the file reads as it read last time, so a file caught
+// half-written (truncated, not yet written again) costs nothing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -74,21 +76,26 @@ namespace SharpDX.DirectInput
     public class Joystick
     {
         private readonly int index;
+        private string[] last;
 
         public Joystick(DirectInput directInput, Guid deviceGuid)
         {
             index = deviceGuid.ToByteArray()[0] - 1;
         }
 
-        /// <summary>The fields of this device's line; a device no longer in the file throws.</summary>
+        /// <summary>The fields of this device's line, or those read last time when the line is missing.</summary>
         private string[] Fields()
         {
             string[] lines = DirectInput.Lines();
-            if (index >= lines.Length)
+            if (index < lines.Length)
+            {
+                last = lines[index].Split(';');
+            }
+            else if (last == null)
             {
                 throw new InvalidOperationException("The device is not attached.");
             }
-            return lines[index].Split(';');
+            return last;
         }
 
         public void Acquire()
