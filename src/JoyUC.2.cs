@@ -314,7 +314,7 @@ namespace TorroZo
 
                 if (!rb[15].Checked)
                 {
-                    FormHUB.Global.sExeAddInputOff15 = "1 (> K:WINDSHIELD_DEICE_OFF)";
+                    FormHUB.Global.sExeAddInputOff15 = "1 (>K:PITOT_HEAT_OFF) 2 (>K:PITOT_HEAT_OFF)";
                     FormHUB.Global.AddInputOff15 = true;
                     FormHUB.Global.Togglesound = true;
                 }

@@ -121,12 +121,12 @@ namespace TorroZo
             else if (rb[21].Checked == true) { APFastMSFSplane = "(>K:AP_ALT_VAR_DEC)"; APFBW320 = "(>K:AP_ALT_VAR_DEC)"; APFNX320 = "(>L:E_FCU_ALTITUDE)DEC"; APCRJ = "-1 (>L:ASCRJ_FCP_ALT_CHANGE,·Number)"; APPMDG777 = "(>K:AP_ALT_VAR_DEC)"; }
             // rb[22] and rb[23] are separate ifs, not else-ifs, so if both are checked rb[23]
             // overwrites rb[22].
-            if (rb[22].Checked == true) { APFBW320 = "1 (>K:A32NX.FCU_SPD_INC)"; APFNX320 = "(>L:E_FCU_SPEED)DEC"; APCRJ = "-1 (>L:ASCRJ_FCP_SPEED_CHANGE,·Number)"; APPMDG777 = "(>K:AP_SPD_VAR_DEC)"; }
-            if (rb[23].Checked == true) { APFBW320 = "1 (>K:A32NX.FCU_SPD_DEC)"; APFNX320 = "(>L:E_FCU_SPEED)INC"; APCRJ = "1 (>L:ASCRJ_FCP_SPEED_CHANGE,·Number)"; APPMDG777 = "(>K:AP_SPD_VAR_INC)"; }
+            if (rb[22].Checked == true) { APFBW320 = "1 (>K:A32NX.FCU_SPD_INC)"; APFNX320 = "(>L:E_FCU_SPEED)INC"; APCRJ = "1 (>L:ASCRJ_FCP_SPEED_CHANGE,·Number)"; APPMDG777 = "(>K:AP_SPD_VAR_INC)"; }
+            if (rb[23].Checked == true) { APFBW320 = "1 (>K:A32NX.FCU_SPD_DEC)"; APFNX320 = "(>L:E_FCU_SPEED)DEC"; APCRJ = "-1 (>L:ASCRJ_FCP_SPEED_CHANGE,·Number)"; APPMDG777 = "(>K:AP_SPD_VAR_DEC)"; }
             // Starts another independent chain; a checked rb[24] or rb[25] overwrites strings set
             // by rb[20] to rb[23] above.
             if (rb[24].Checked == true) { APFastMSFSplane = "(>K:HEADING_BUG_INC)"; APFBW320 = "(>K:A32NX.FCU_HDG_INC)"; APFNX320 = "(>L:E_FCU_HEADING)INC"; APCRJ = "1 (>L:ASCRJ_FCP_HDG_CHANGE,·Number)"; APPMDG737 = ""; APPMDG777 = "(>K:HEADING_BUG_INC)"; }
-            else if (rb[25].Checked == true) { APFastMSFSplane = "(>K:HEADING_BUG_DEC)"; APFBW320 = "(>K:A32NX.FCU_HDG_DEC)"; APFNX320 = ""; APCRJ = "-1 (>L:ASCRJ_FCP_HDG_CHANGE,·Number)"; APPMDG777 = "(>K:HEADING_BUG_DEC)"; }
+            else if (rb[25].Checked == true) { APFastMSFSplane = "(>K:HEADING_BUG_DEC)"; APFBW320 = "(>K:A32NX.FCU_HDG_DEC)"; APFNX320 = "(>L:E_FCU_HEADING)DEC"; APCRJ = "-1 (>L:ASCRJ_FCP_HDG_CHANGE,·Number)"; APPMDG777 = "(>K:HEADING_BUG_DEC)"; }
         }
         /// <summary>
         /// Main press handler: fills every model's string for the pressed button or knob, then

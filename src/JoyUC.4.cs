@@ -358,7 +358,9 @@ namespace TorroZo
                 MPMDG777 = null;
                 MPMDG777R = null;
                 MASOBO787 = null;
+                MINI300 = null;
                 MINI310 = null;
+                MINI320 = null;
                 MASOBO747 = null;
                 MCRJ = null;
                 MLVFR340 = null;
@@ -569,6 +571,7 @@ namespace TorroZo
                 MINI320 = "1 (>L:INI_MCDU1_NEXT,·Bool)";
                 MASOBO747 = null;
                 MCRJ = null;
+                MLVFR340 = null;
                 MiFly737 = null;
             }
             else if (rb[29].Checked)
@@ -586,6 +589,7 @@ namespace TorroZo
                 MINI320 = "1 (>L:INI_MCDU1_DOWN,·Bool)";
                 MASOBO747 = null;
                 MCRJ = null;
+                MLVFR340 = null;
                 MiFly737 = null;
             }
             else if (rb[30].Checked)

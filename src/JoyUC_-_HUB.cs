@@ -33,7 +33,7 @@ namespace TorroZo
         }
         if (rb[3].Checked)
         {
-          Global.sExeAddInputOn3 = "(>K:BEACON_ON)";
+          Global.sExeAddInputOn3 = "(>K:BEACON_LIGHTS_ON)";
           Global.AddInputOn3 = true;
         }
         if (rb[4].Checked)
@@ -226,7 +226,7 @@ namespace TorroZo
         }
         if (rb[15].Checked)
         {
-          Global.sExeAddInputOn15 = "1 (> K:WINDSHIELD_DEICE_ON)";
+          Global.sExeAddInputOn15 = "1 (>K:PITOT_HEAT_ON) 2 (>K:PITOT_HEAT_ON)";
           Global.AddInputOn15 = true;
         }
         if (rb[16].Checked)

@@ -5,9 +5,7 @@ namespace TorroZo {
 
         public static string RemoveNuls(this string s) {
             int i = s.IndexOf('\0');
-            // A nul at index 0 is not trimmed, so a string starting with nul is returned
-            // unchanged.
-            if (i > 0) {
+            if (i >= 0) {
                 s = s.Substring(0, i);
             }
             return s;

@@ -70,21 +70,53 @@ namespace TorroZo.Tests
         }
 
         [Fact]
+        public void AutopilotFastTurnLeavesTheFnxStringItsDirection()
+        {
+            using (var rig = new Rig(false, Rig.AP))
+            {
+                Global.PlaneSelectionAP = "FNX320";
+                foreach (var knob in new[] { new { Button = 23, Code = "(>L:E_FCU_SPEED)INC" }, new { Button = 26, Code = "(>L:E_FCU_HEADING)DEC" } })
+                {
+                    for (int i = 0; i < 4; i++)
+                    {
+                        rig.Click(0, knob.Button);
+                    }
+                    // A long press of AP4 sets no FNX string, so it hands on the one the fast turn left.
+                    rig.Press(0, 4);
+                    rig.Poll();
+                    Thread.Sleep(1100);
+                    rig.Press(0);
+                    rig.Poll();
+                    Assert.Equal(knob.Code, Global.sExeFNX);
+                }
+            }
+        }
+
+        [Fact]
         public void AddonSwitchOnAndOff()
         {
             using (var rig = new Rig(false, Rig.ADD))
             {
                 Global.AddInputOff2 = false;
-                rig.Press(0, 3, 9, 10);
+                rig.Press(0, 3, 4, 9, 10);
                 rig.Poll();
                 Assert.True(Shown(rig, 0, 9) && Shown(rig, 0, 10));
                 Assert.True(Global.AddInputOn2);
                 Assert.Equal("(>K:STROBES_ON)", Global.sExeAddInputOn2);
+                Assert.Equal("(>K:BEACON_LIGHTS_ON)", Global.sExeAddInputOn3);
                 Assert.False(Global.AddInputOff2);
                 rig.Press(0, 9, 10);
                 rig.Poll();
                 Assert.True(Global.AddInputOff2);
                 Assert.Equal("(>K:STROBES_OFF)", Global.sExeAddInputOff2);
+
+                Global.PlaneSelectionAP = "ASOBO320";
+                rig.Press(0, 16);
+                rig.Poll();
+                Assert.Equal("1 (>K:PITOT_HEAT_ON) 2 (>K:PITOT_HEAT_ON)", Global.sExeAddInputOn15);
+                rig.Press(0);
+                rig.Poll();
+                Assert.Equal("1 (>K:PITOT_HEAT_OFF) 2 (>K:PITOT_HEAT_OFF)", Global.sExeAddInputOff15);
             }
         }
 
@@ -113,6 +145,22 @@ namespace TorroZo.Tests
                 rig.Click(0, 1);
                 Assert.True(Global.bInputFNXmcdu2);
                 Assert.Equal("(>L:S_CDU2_KEY_LSK1L)", Global.sExeFNXmcdu);
+            }
+        }
+
+        [Fact]
+        public void McduKeyWithoutCommandForTheAircraftSendsNothing()
+        {
+            using (var rig = new Rig(false, Rig.MCDU))
+            {
+                foreach (var key in new[] { new { Plane = "INIBUILDS300", Button = 18 }, new { Plane = "INIBUILDS320", Button = 18 },
+                    new { Plane = "LVFR340", Button = 29 }, new { Plane = "LVFR340", Button = 30 } })
+                {
+                    rig.Form.comboMCDU.SelectedItem = key.Plane;
+                    rig.Click(0, 1);
+                    rig.Click(0, key.Button);
+                    Assert.Null(Global.sExeFBWmcdu);
+                }
             }
         }
 

@@ -19,6 +19,7 @@ namespace TorroZo.Tests
                 Assert.Equal("PU AUTOPILOT PANEL : 16C005E1", box.Text);
                 Assert.Equal(32, box.Controls.Count);
                 Assert.Equal("AP5", box.Controls[4].Text);
+                Assert.Equal("", "\0PU AUTOPILOT".RemoveNuls());
             }
         }
 
