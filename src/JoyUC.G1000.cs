@@ -13,7 +13,7 @@ namespace TorroZo
         {
             FormHUB.Global.MCDUtextblink = false;
         }
-        public void sendinfoAFast2()
+        public void sendinfoFast()
         {
             // Branches are tested in order, and the GP checks come before the GM ones. Each branch
             // needs the button to be checked and its Text to equal the panel's label, so a press
@@ -968,15 +968,15 @@ namespace TorroZo
         public int Init(DirectInput pdinput, DeviceInstance di)
         {
             dinput = pdinput;
-            int y = 10;
+            int height = 10;
 
             try
             {
-                // stickname2 is used for the device-type comparisons below, so the label prefix
+                // sticktype is used for the device-type comparisons below, so the label prefix
                 // depends on it matching those strings exactly. If InstanceName contains no NUL,
                 // IndexOf returns -1 and Substring throws, which makes Init return 0.
                 stickname = Statics.RemoveNuls(di.InstanceName);
-                stickname2 = stickname.Substring(0, di.InstanceName.IndexOf('\0'));
+                sticktype = stickname.Substring(0, di.InstanceName.IndexOf('\0'));
                 stick = new Joystick(dinput, di.InstanceGuid);
                 // The device is acquired before its Capabilities are read, and ButtonCount sets
                 // the size of rb. Every later rb index depends on that count.
@@ -991,60 +991,60 @@ namespace TorroZo
 
                 for (int i = 0; i < (butcount); i++)
                 {
-                    RadioButton b2 = new RadioButton();
-                    b2.ForeColor = System.Drawing.SystemColors.WindowText;
+                    RadioButton button = new RadioButton();
+                    button.ForeColor = System.Drawing.SystemColors.WindowText;
                     // 16 buttons a row and 20 pixels a row, as the height returned below counts them.
-                    b2.Location = new System.Drawing.Point(6 + 85 * (i % 16), 16 + 20 * (i / 16));
+                    button.Location = new System.Drawing.Point(6 + 85 * (i % 16), 16 + 20 * (i / 16));
                     // The buttons only show the panel's state, so several can be checked at once.
-                    b2.AutoCheck = false;
-                    b2.AutoSize = true;
-                    b2.Size = new System.Drawing.Size(85, 18);
-                    // The prefix chosen here is the Text that sendinfoAFast2 compares against. An
+                    button.AutoCheck = false;
+                    button.AutoSize = true;
+                    button.Size = new System.Drawing.Size(85, 18);
+                    // The prefix chosen here is the Text that sendinfoFast compares against. An
                     // unknown device gets the plain "B" prefix.
-                    if (stickname2 == "PU FLIGHT COMPUTER" || stickname2 == "PU MCDU" || stickname2 == "PU CDU V2")
+                    if (sticktype == "PU FLIGHT COMPUTER" || sticktype == "PU MCDU" || sticktype == "PU CDU V2")
                     {
-                        b2.Text = "M" + (i + 1);
+                        button.Text = "M" + (i + 1);
                     }
-                    else if (stickname2 == "PU AUTOPILOT PANEL" || stickname2 == "PU AUTOPILOT")
+                    else if (sticktype == "PU AUTOPILOT PANEL" || sticktype == "PU AUTOPILOT")
                     {
-                        b2.Text = "AP" + (i + 1);
+                        button.Text = "AP" + (i + 1);
                     }
-                    else if (stickname2 == "PU AUTOPILOT ADDON")
+                    else if (sticktype == "PU AUTOPILOT ADDON")
                     {
-                        b2.Text = "ADD" + (i + 1);
+                        button.Text = "ADD" + (i + 1);
 
                     }
-                    else if (stickname2 == "PU G1000 PFD")
+                    else if (sticktype == "PU G1000 PFD")
                     {
-                        b2.Text = "GP" + (i + 1);
+                        button.Text = "GP" + (i + 1);
 
                     }
-                    else if (stickname2 == "PU G1000 MFD")
+                    else if (sticktype == "PU G1000 MFD")
                     {
-                        b2.Text = "GM" + (i + 1);
+                        button.Text = "GM" + (i + 1);
 
                     }
                     else
                     {
-                        b2.Text = "B" + (i + 1);
+                        button.Text = "B" + (i + 1);
                     }
 
-                    this.rb[i] = b2;
-                    groupBox1.Controls.Add(b2);
+                    this.rb[i] = button;
+                    groupBox1.Controls.Add(button);
 
                 }
 
                 // The height allows one 20-pixel row per 16 buttons, rounded up, plus 16 pixels.
                 // For example, 32 buttons give (32+15)/16 = 2 rows, so 10 + 16 + 40 = 66.
-                y = y + 16 + 20 * (((butcount + 15) / 16));
+                height = height + 16 + 20 * (((butcount + 15) / 16));
             }
             catch (Exception)
             {
                 // A height of 0 signals failure to the caller, because a successful Init always
                 // returns at least 26.
-                y = 0;
+                height = 0;
             }
-            return y;
+            return height;
         }
     }
 }

@@ -38,7 +38,7 @@ namespace TorroZo
         private RadioButton[] rb;
         private int butcount = 0;
         private string stickname;
-        private string stickname2;
+        private string sticktype;
         private string BTNNUMA;
         private string BTNNUMM;
         private string BTNNUMAD;
@@ -74,8 +74,8 @@ namespace TorroZo
         private const long fastgap = 150;
         private const int fastturns = 3;
 
-        private bool IsAutopilot { get { return stickname2 == "PU AUTOPILOT PANEL" || stickname2 == "PU AUTOPILOT"; } }
-        private bool IsMCDU { get { return stickname2 == "PU FLIGHT COMPUTER" || stickname2 == "PU MCDU" || stickname2 == "PU CDU V2"; } }
+        private bool IsAutopilot { get { return sticktype == "PU AUTOPILOT PANEL" || sticktype == "PU AUTOPILOT"; } }
+        private bool IsMCDU { get { return sticktype == "PU FLIGHT COMPUTER" || sticktype == "PU MCDU" || sticktype == "PU CDU V2"; } }
 
         /// <summary>
         /// Reads the stick and, for each button whose state changed, shows it in rb and calls the
@@ -114,7 +114,7 @@ namespace TorroZo
                 push = DateTime.Now;
                 FormHUB.Global.APtextblink = true;
             }
-            else if (stickname2 == "PU AUTOPILOT ADDON")
+            else if (sticktype == "PU AUTOPILOT ADDON")
             {
                 BTNNUMAD = rb[i].Text;
                 sendinfoAD();
@@ -124,21 +124,21 @@ namespace TorroZo
                 BTNNUMM = rb[i].Text;
                 sendinfoM();
             }
-            else if (stickname2 == "PU G1000 PFD" || stickname2 == "PU G1000 MFD")
+            else if (sticktype == "PU G1000 PFD" || sticktype == "PU G1000 MFD")
             {
                 // The heading knob (rb 8 down, 9 up) counts on the first set, the course knob
                 // (rb 48 down, 49 up) on the second.
                 bool fast = i == 9 ? Fast(ref INCtime, ref fastcountINC) : i == 8 ? Fast(ref DECtime, ref fastcountDEC)
                     : i == 49 ? Fast(ref INCtime2, ref fastcountINC2) : i == 48 && Fast(ref DECtime2, ref fastcountDEC2);
-                if (stickname2 == "PU G1000 PFD")
+                if (sticktype == "PU G1000 PFD")
                 {
                     BTNNUMGP = rb[i].Text;
-                    if (fast) { sendinfoAFast2(); } else { sendinfoGP(); }
+                    if (fast) { sendinfoFast(); } else { sendinfoGP(); }
                 }
                 else
                 {
                     BTNNUMGM = rb[i].Text;
-                    if (fast) { sendinfoAFast2(); } else { sendinfoGM(); }
+                    if (fast) { sendinfoFast(); } else { sendinfoGM(); }
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace TorroZo
                 if (i >= 16 && i <= 25 && (i % 2 == 0 ? Fast(ref INCtime, ref fastcountINC) : Fast(ref DECtime, ref fastcountDEC)))
                 {
                     sendinfoAFast();
-                    sendinfoAFast2();
+                    sendinfoFast();
                 }
                 else if (off - push > longpush)
                 {
@@ -164,7 +164,7 @@ namespace TorroZo
                 }
                 sendinfoAoff();
             }
-            else if (stickname2 == "PU AUTOPILOT ADDON")
+            else if (sticktype == "PU AUTOPILOT ADDON")
             {
                 rb[i].Checked = false;
                 sendinfoADoff();

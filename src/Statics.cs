@@ -15,10 +15,10 @@ namespace TorroZo {
             return v.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        public static string GetVersionString(this System.Reflection.Assembly aw) { 
+        public static string GetVersionString(this System.Reflection.Assembly assembly) { 
         
-            var av = new System.Reflection.AssemblyName(aw.FullName);
-            return av.Version.Major.ToStringInvariant() + "." + av.Version.Minor.ToStringInvariant() + "." + av.Version.Build.ToStringInvariant() + "." + av.Version.Revision.ToStringInvariant();
+            var name = new System.Reflection.AssemblyName(assembly.FullName);
+            return name.Version.Major.ToStringInvariant() + "." + name.Version.Minor.ToStringInvariant() + "." + name.Version.Build.ToStringInvariant() + "." + name.Version.Revision.ToStringInvariant();
         }
     }
 }
