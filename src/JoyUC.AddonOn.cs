@@ -409,20 +409,15 @@ namespace TorroZo
         {
           // The Fenix variable is written as the current value plus an offset. With TO 0, for
           // example, this writes 2.
-          int sendEvent = FormHUB.FNX.TO + 2;
-          Global.sExeAddInputOn0 = sendEvent + " (>L:S_ECAM_TO, Number)";
+          Global.sExeAddInputOn0 = (FormHUB.FNX.TO + 2) + " (>L:S_ECAM_TO, Number)";
           Global.AddInputOn0 = true;
         }
         if (rb[1].Checked)
         {
-          int sendEvent = FormHUB.FNX.CALLALL + 1;
-          int sendEvent3 = FormHUB.FNX.CALLALL + 2;
-          string send1 = sendEvent.ToString();
-          string send2 = sendEvent3.ToString();
           // Two writes to the same variable are concatenated into one string, using the values
           // CALLALL+1 and CALLALL+2. No space precedes the second value, so it follows the first
           // variable name directly.
-          Global.sExeAddInputOn1 = send1 + " (>L:S_OH_CALLS_ALL, Number)" + send2 + " (>L:S_OH_CALLS_ALL, Number)";
+          Global.sExeAddInputOn1 = (FormHUB.FNX.CALLALL + 1) + " (>L:S_OH_CALLS_ALL, Number)" + (FormHUB.FNX.CALLALL + 2) + " (>L:S_OH_CALLS_ALL, Number)";
           Global.AddInputOn1 = true;
         }
         if (rb[2].Checked)

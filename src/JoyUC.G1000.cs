@@ -981,15 +981,14 @@ namespace TorroZo
                 // The device is acquired before its Capabilities are read, and ButtonCount sets
                 // the size of rb. Every later rb index depends on that count.
                 stick.Acquire();
-                var c = stick.Capabilities;
-                butcount = c.ButtonCount;
+                butcount = stick.Capabilities.ButtonCount;
                 rb = new RadioButton[butcount];
                 var p = stick.Properties;
                 // The title shows the name followed by the vendor and product IDs as two 4-digit
                 // hex fields joined together.
                 groupBox1.Text = stickname.Substring(0, di.InstanceName.IndexOf('\0')) + " : " + p.VendorId.ToString("X4") + p.ProductId.ToString("X4");
 
-                for (int i = 0; i < (butcount); i++)
+                for (int i = 0; i < butcount; i++)
                 {
                     RadioButton button = new RadioButton();
                     button.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -1036,7 +1035,7 @@ namespace TorroZo
 
                 // The height allows one 20-pixel row per 16 buttons, rounded up, plus 16 pixels.
                 // For example, 32 buttons give (32+15)/16 = 2 rows, so 10 + 16 + 40 = 66.
-                height = height + 16 + 20 * (((butcount + 15) / 16));
+                height = height + 16 + 20 * ((butcount + 15) / 16);
             }
             catch (Exception)
             {
