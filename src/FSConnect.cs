@@ -1,5 +1,3 @@
-using Microsoft.FlightSimulator.SimConnect;
-
 namespace TorroZo
 {
     enum EVENTS

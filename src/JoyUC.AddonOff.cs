@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using SharpDX.DirectInput;
-using Joystick = SharpDX.DirectInput.Joystick;
 
 namespace TorroZo
 {

@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using SharpDX.DirectInput;
-using Microsoft.FlightSimulator.SimConnect;
-using System.Linq.Expressions;
-using System.Management;
-using Application = System.Windows.Forms.Application;
-using System.Timers;
 namespace TorroZo
 {
     public partial class JoyUC : UserControl

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SharpDX.DirectInput;
-using System.Management.Instrumentation;
-using System.Drawing;
-using System.Media;
 
 namespace TorroZo
 {

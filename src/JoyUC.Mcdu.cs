@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using SharpDX.DirectInput;
-using Microsoft.FlightSimulator.SimConnect;
-
-using System.Management;
 
 namespace TorroZo
 {
